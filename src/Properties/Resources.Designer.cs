@@ -98,7 +98,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   Empty などのローカライズされた文字列を検索します。
+        ///   Channel Changer などのローカライズされた文字列を検索します。
         /// </summary>
         internal static string ContextMenuDialog {
             get {
@@ -107,7 +107,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   Empty などのローカライズされた文字列を検索します。
+        ///   Exit などのローカライズされた文字列を検索します。
         /// </summary>
         internal static string ContextMenuExit {
             get {
@@ -125,7 +125,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   Empty などのローカライズされた文字列を検索します。
+        ///   Pause などのローカライズされた文字列を検索します。
         /// </summary>
         internal static string ContextMenuPause {
             get {
@@ -134,7 +134,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   Empty などのローカライズされた文字列を検索します。
+        ///   Play などのローカライズされた文字列を検索します。
         /// </summary>
         internal static string ContextMenuPlay {
             get {
@@ -143,7 +143,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   Empty などのローカライズされた文字列を検索します。
+        ///   Radio Select などのローカライズされた文字列を検索します。
         /// </summary>
         internal static string ContextMenuRadioSelect {
             get {

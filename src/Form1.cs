@@ -1,0 +1,79 @@
+using ElvaDex.Properties;
+using Microsoft.Web.WebView2.Core;
+using System;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ElvaDex
+{
+    public partial class Form1 : Form
+    {
+        // Held while the program runs, so that a second copy finds the name taken.
+        private Mutex mutex;
+
+        public Form1()
+        {
+            InitializeComponent();
+            Text = Resources.DialogTitle;
+            notifyIcon1.Text = Resources.DialogTitle;
+            toolStripMenuItemTitle.Text = Resources.MenuAppTitle;
+            toolStripMenuItemMetaData.Text = Resources.ContextMenuMetaData;
+            toolStripMenuItemRadioSelect.Text = Resources.ContextMenuRadioSelect;
+            toolStripMenuItemPlay.Text = Resources.ContextMenuPlay;
+            toolStripMenuItemPause.Text = Resources.ContextMenuPause;
+            toolStripMenuItemDialog.Text = Resources.ContextMenuDialog;
+            toolStripMenuItemExit.Text = Resources.ContextMenuExit;
+        }
+
+        /// <summary>
+        /// Runs before the window opens: ends the program when there is no WebView2 runtime or when
+        /// another copy runs.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            String err = null;
+            try
+            {
+                CoreWebView2Environment.GetAvailableBrowserVersionString();
+                mutex = new Mutex(true, "ElvaDex", out bool createdNew);
+                if (!createdNew)
+                {
+                    err = Resources.ProhibitMultiRunning;
+                }
+            }
+            catch (WebView2RuntimeNotFoundException)
+            {
+                err = Resources.NoWebView2Err;
+            }
+            if (err != null)
+            {
+                MessageBox.Show(err, Resources.DialogTitle);
+                toolStripMenuItemExit_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// The close box only hides the window; the program goes on in the tray.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
+
+        private void toolStripMenuItemDialog_Click(object sender, EventArgs e)
+        {
+            Show();
+            Activate();
+        }
+
+        private void toolStripMenuItemExit_Click(object sender, EventArgs e)
+        {
+            notifyIcon1.Visible = false;
+            Application.Exit();
+        }
+    }
+}
