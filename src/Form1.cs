@@ -8,6 +8,18 @@ namespace ElvaDex
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// The channels' streams, indexed in step with Metadata.metaURLArray.
+        /// </summary>
+        public static string[] streamURLArray = {
+            "https://boxradio-edge-00.streamafrica.net/jpopchill",
+            "https://boxradio-edge-01.streamafrica.net/jpop",
+            "https://boxradio-edge-01.streamafrica.net/anime",
+            "https://boxradio-edge-01.streamafrica.net/jazz",
+            "https://boxradio-edge-01.streamafrica.net/classical",
+        };
+
+        private int channel = 0;
         // Held while the program runs, so that a second copy finds the name taken.
         private Mutex mutex;
 
@@ -62,6 +74,26 @@ namespace ElvaDex
                 e.Cancel = true;
                 Hide();
             }
+        }
+
+        /// <summary>
+        /// A channel's picture or Radio Select item, whose Tag is the channel's index: plays it.
+        /// </summary>
+        private void channel_Click(object sender, EventArgs e)
+        {
+            object tag = sender is Control control ? control.Tag : ((ToolStripItem)sender).Tag;
+            channel = int.Parse((String)tag);
+            toolStripMenuItemPlay_Click(sender, e);
+        }
+
+        private void toolStripMenuItemPlay_Click(object sender, EventArgs e)
+        {
+            webView21.Source = new Uri(streamURLArray[channel]);
+        }
+
+        private void toolStripMenuItemPause_Click(object sender, EventArgs e)
+        {
+            webView21.Source = new Uri("about:blank");
         }
 
         private void toolStripMenuItemDialog_Click(object sender, EventArgs e)

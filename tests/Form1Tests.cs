@@ -26,6 +26,21 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void RadioSelectPlaysTheChannelAndPauseStops()
+        {
+            using (var form = new Form1())
+            {
+                var items = form.contextMenuStrip1.Items.Cast<ToolStripMenuItem>().ToArray();
+                items[2].DropDownItems[3].PerformClick();
+                Assert.Equal(Form1.streamURLArray[3], form.webView21.Source.OriginalString);
+                items[4].PerformClick();
+                Assert.Equal("about:blank", form.webView21.Source.OriginalString);
+                items[3].PerformClick();
+                Assert.Equal(Form1.streamURLArray[3], form.webView21.Source.OriginalString);
+            }
+        }
+
         /// <summary>
         /// Shows the form, closing each message box that its start raises; gives how many there were
         /// and whether the program was told to end. The only test that shows a Form1: Mono keeps the
