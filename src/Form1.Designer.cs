@@ -49,6 +49,7 @@ namespace ElvaDex
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
             this.webView21 = new Microsoft.Web.WebView2.WinForms.WebView2();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -137,6 +138,11 @@ namespace ElvaDex
             this.pictureBox5.Size = new System.Drawing.Size(100, 100);
             this.pictureBox5.Tag = "4";
             this.pictureBox5.Click += new System.EventHandler(this.channel_Click);
+            this.checkBox1.AutoSize = true;
+            this.checkBox1.Location = new System.Drawing.Point(12, 118);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Text = "Start with Windows";
+            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             this.webView21.Location = new System.Drawing.Point(436, 118);
             this.webView21.Name = "webView21";
             this.webView21.Size = new System.Drawing.Size(100, 24);
@@ -148,6 +154,7 @@ namespace ElvaDex
             this.Controls.Add(this.pictureBox3);
             this.Controls.Add(this.pictureBox4);
             this.Controls.Add(this.pictureBox5);
+            this.Controls.Add(this.checkBox1);
             this.Controls.Add(this.webView21);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
@@ -156,6 +163,7 @@ namespace ElvaDex
             this.Load += new System.EventHandler(this.Form1_Load);
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);
+            this.PerformLayout();
 
         }
 
@@ -180,6 +188,7 @@ namespace ElvaDex
         private System.Windows.Forms.PictureBox pictureBox3;
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox pictureBox5;
+        internal System.Windows.Forms.CheckBox checkBox1;
         internal Microsoft.Web.WebView2.WinForms.WebView2 webView21;
     }
 }

@@ -20,6 +20,7 @@ namespace ElvaDex
         };
 
         private int channel = 0;
+        private MyRegistry myRegistry = new MyRegistry();
         // Held while the program runs, so that a second copy finds the name taken.
         private Mutex mutex;
 
@@ -35,6 +36,8 @@ namespace ElvaDex
             toolStripMenuItemPause.Text = Resources.ContextMenuPause;
             toolStripMenuItemDialog.Text = Resources.ContextMenuDialog;
             toolStripMenuItemExit.Text = Resources.ContextMenuExit;
+            String path = myRegistry.GetStartupPathName();
+            checkBox1.Checked = path != myRegistry.GetNoKeyString() && path != null;
         }
 
         /// <summary>
@@ -94,6 +97,21 @@ namespace ElvaDex
         private void toolStripMenuItemPause_Click(object sender, EventArgs e)
         {
             webView21.Source = new Uri("about:blank");
+        }
+
+        /// <summary>
+        /// Start with Windows: the Run key holds this program's path while the box is checked.
+        /// </summary>
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (checkBox1.Checked)
+            {
+                myRegistry.SetStartupPathName();
+            }
+            else
+            {
+                myRegistry.RemoveStartupPathName();
+            }
         }
 
         private void toolStripMenuItemDialog_Click(object sender, EventArgs e)

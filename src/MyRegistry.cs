@@ -12,7 +12,7 @@ namespace ElvaDex
         /// takes a path relative to CurrentUser.
         /// </summary>
         private static string regStartupKey = @"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
-        private static string regStartupKeyAt = @"SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run";
+        private static string regStartupKeyAt = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
 
         public const string strNoKey = "Bogus";
 

@@ -2,6 +2,7 @@ using ElvaDex;
 using ElvaDex.Properties;
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -38,6 +39,21 @@ namespace Tests
                 Assert.Equal("about:blank", form.webView21.Source.OriginalString);
                 items[3].PerformClick();
                 Assert.Equal(Form1.streamURLArray[3], form.webView21.Source.OriginalString);
+            }
+        }
+
+        [Fact]
+        public void StartWithWindowsBoxSetsAndRemovesTheRunValue()
+        {
+            var registry = new MyRegistry();
+            using (var form = new Form1())
+            {
+                bool was = form.checkBox1.Checked;
+                form.checkBox1.Checked = true;
+                Assert.Equal(Assembly.GetEntryAssembly().Location, registry.GetStartupPathName());
+                form.checkBox1.Checked = false;
+                Assert.Equal(MyRegistry.strNoKey, registry.GetStartupPathName());
+                form.checkBox1.Checked = was;
             }
         }
 
