@@ -50,6 +50,7 @@ namespace ElvaDex
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.pictureBox5 = new System.Windows.Forms.PictureBox();
             this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.webView21 = new Microsoft.Web.WebView2.WinForms.WebView2();
             this.contextMenuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -143,6 +144,9 @@ namespace ElvaDex
             this.checkBox1.Name = "checkBox1";
             this.checkBox1.Text = "Start with Windows";
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.timer1.Enabled = true;
+            this.timer1.Interval = 10000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             this.webView21.Location = new System.Drawing.Point(436, 118);
             this.webView21.Name = "webView21";
             this.webView21.Size = new System.Drawing.Size(100, 24);
@@ -189,6 +193,7 @@ namespace ElvaDex
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox pictureBox5;
         internal System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.Timer timer1;
         internal Microsoft.Web.WebView2.WinForms.WebView2 webView21;
     }
 }

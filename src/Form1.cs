@@ -20,6 +20,7 @@ namespace ElvaDex
         };
 
         private int channel = 0;
+        private Metadata metadata = new Metadata();
         private MyRegistry myRegistry = new MyRegistry();
         // Held while the program runs, so that a second copy finds the name taken.
         private Mutex mutex;
@@ -81,12 +82,37 @@ namespace ElvaDex
 
         /// <summary>
         /// A channel's picture or Radio Select item, whose Tag is the channel's index: plays it.
+        /// Another channel shows NoMetaData until the timer shows the answer to the request made here.
         /// </summary>
         private void channel_Click(object sender, EventArgs e)
         {
             object tag = sender is Control control ? control.Tag : ((ToolStripItem)sender).Tag;
-            channel = int.Parse((String)tag);
+            int chosen = int.Parse((String)tag);
+            if (chosen != channel)
+            {
+                channel = chosen;
+                toolStripMenuItemMetaData.Text = Resources.NoMetaData;
+                metadata.setMetaDataByIndex(channel);
+            }
             toolStripMenuItemPlay_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Asks for the current channel's track and shows what the calls before have stored:
+        /// BogusData (the same title again) leaves the shown text, "" shows NoMetaData.
+        /// </summary>
+        internal void timer1_Tick(object sender, EventArgs e)
+        {
+            metadata.setMetaDataByIndex(channel);
+            String metaString = metadata.getMetaString(channel);
+            if (metaString == "")
+            {
+                toolStripMenuItemMetaData.Text = Resources.NoMetaData;
+            }
+            else if (metaString != Metadata.BogusData)
+            {
+                toolStripMenuItemMetaData.Text = metaString;
+            }
         }
 
         private void toolStripMenuItemPlay_Click(object sender, EventArgs e)
