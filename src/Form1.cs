@@ -29,7 +29,6 @@ namespace ElvaDex
         {
             InitializeComponent();
             Text = Resources.DialogTitle;
-            notifyIcon1.Text = Resources.DialogTitle;
             toolStripMenuItemTitle.Text = Resources.MenuAppTitle;
             toolStripMenuItemMetaData.Text = Resources.ContextMenuMetaData;
             toolStripMenuItemRadioSelect.Text = Resources.ContextMenuRadioSelect;
