@@ -66,6 +66,7 @@ namespace ElvaDex
                 httpRequestMessage.Headers.DefaultIfEmpty();
 
                 var client = await _httpClient.SendAsync(httpRequestMessage);
+                client.EnsureSuccessStatusCode();
 
                 Encoding enc = Encoding.GetEncoding("utf-8");
 

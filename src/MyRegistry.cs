@@ -44,9 +44,11 @@ namespace ElvaDex
         public void RemoveStartupPathName()
         {
 
-            RegistryKey subkey = Registry.CurrentUser.OpenSubKey(regStartupKeyAt, true);
-            // Throws when the value does not exist, so call this only after it has been set.
-            subkey.DeleteValue(GetExecName());
+            using (RegistryKey subkey = Registry.CurrentUser.OpenSubKey(regStartupKeyAt, true))
+            {
+                // Throws when the value does not exist, so call this only after it has been set.
+                subkey.DeleteValue(GetExecName());
+            }
         }
 
 

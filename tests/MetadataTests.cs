@@ -64,7 +64,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EmptyScraperAnswerFallsBackToTheDirectoryEntryOfTheChannel()
+        public void EmptyOrErrorScraperAnswerFallsBackToTheDirectoryEntryOfTheChannel()
         {
             var metadata = new Metadata();
             Serve("uk.boxjazz", "");
@@ -73,6 +73,10 @@ namespace Tests
                 "{\"id\":\"" + Metadata.metaIDArray[3] + "\",\"API\":\"https://prod-api.radioapi.me/jazz\"}]}");
             Serve("jazz", "{\"Title\":\"Song\",\"Artist\":\"Singer\"}");
             Until(() => metadata.getMetaString(3) == "Singer - Song", () => metadata.setMetaDataByIndex(3));
+            // An error status, here 404 with its error page, falls back as well.
+            File.Delete(Path.Combine(Environment.GetEnvironmentVariable("RADIO_API_DIR"), "uk.boxjazz"));
+            Serve("jazz", "{\"Title\":\"Other\",\"Artist\":\"Singer\"}");
+            Until(() => metadata.getMetaString(3) == "Singer - Other", () => metadata.setMetaDataByIndex(3));
         }
 
         [Fact]
