@@ -6,7 +6,6 @@ using System.Text;
 using System.Net.Cache;
 using System.Threading.Tasks;
 using System.IO;
-using System.Linq;
 
 
 namespace ElvaDex
@@ -63,14 +62,13 @@ namespace ElvaDex
             if (bStreamEnc)
             {
                 HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, url);
-                httpRequestMessage.Headers.DefaultIfEmpty();
 
-                var client = await _httpClient.SendAsync(httpRequestMessage);
-                client.EnsureSuccessStatusCode();
+                var response = await _httpClient.SendAsync(httpRequestMessage);
+                response.EnsureSuccessStatusCode();
 
                 Encoding enc = Encoding.GetEncoding("utf-8");
 
-                using (var stream = await client.Content.ReadAsStreamAsync())
+                using (var stream = await response.Content.ReadAsStreamAsync())
                 using (var reader = new StreamReader(stream, enc, true))
                 {
                     strRet = await reader.ReadToEndAsync();
@@ -102,7 +100,6 @@ namespace ElvaDex
         public void HandleDeserializationError(object sender, Newtonsoft.Json.Serialization.ErrorEventArgs errorArgs)
         {
   
-           var currentError = errorArgs.ErrorContext.Error.Message;
            errorArgs.ErrorContext.Handled = true;
         }
 
@@ -112,7 +109,6 @@ namespace ElvaDex
         /// </summary>
         private String parseBoxMetaString(int index, string JSONString )
         {
-            String ret = "";
             String separator = " - ";
 
             /*
@@ -135,8 +131,7 @@ namespace ElvaDex
                 if (jsonObject1 != null && jsonObject1.Title != "" && jsonObject1.Title != null &&
                     jsonObject1.Title.IndexOf("-") > 0)
                 {
-                    ret = jsonObject1.Title;
-                    return ret;
+                    return jsonObject1.Title;
                 }
             }
             catch (Exception ex)
@@ -157,8 +152,7 @@ namespace ElvaDex
                 if (jsonObject2 != null && checkMetaDataValid(jsonObject2.Title, jsonObject2.Artist))
                 {
                     // Artist "A" and Title "B" give "A - B".
-                    ret = jsonObject2.Artist + separator + jsonObject2.Title;
-                    return ret;
+                    return jsonObject2.Artist + separator + jsonObject2.Title;
                 }
             }
             catch (Exception ex)
@@ -173,8 +167,7 @@ namespace ElvaDex
 
                 if (jsonObject3 != null && checkMetaDataValid(jsonObject3.Title, jsonObject3.Artist))
                 {
-                    ret = jsonObject3.Artist + separator + jsonObject3.Title;
-                    return ret;
+                    return jsonObject3.Artist + separator + jsonObject3.Title;
                 }
             }
             catch (Exception ex)
@@ -182,7 +175,7 @@ namespace ElvaDex
                 Console.Error.WriteLine(ex);
             }
 
-            return ret;
+            return "";
         }
 
         /// <summary>
@@ -309,7 +302,7 @@ namespace ElvaDex
             String strMetaURL = metaURLArray[index];
             if (strMetaURL == "")
             {
-                metaDataArray[index] = Properties.Resources.NoMetaData.ToString();
+                metaDataArray[index] = Properties.Resources.NoMetaData;
                 return;
             }
             string JSONString = "";
