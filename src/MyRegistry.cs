@@ -12,7 +12,7 @@ namespace ElvaDex
         /// takes a path relative to CurrentUser.
         /// </summary>
         private static string regStartupKey = @"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
-        private static string regStartupKeyAt = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
+        private static string regStartupSubKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
 
         public const string strNoKey = "Bogus";
 
@@ -28,23 +28,19 @@ namespace ElvaDex
         public String GetStartupPathName()
         {
             // Gives strNoKey when the value is absent, and null when the key itself is missing.
-            String regValue = (String)Registry.GetValue(regStartupKey, GetExecName(), strNoKey);
-
-            return regValue;
+            return (String)Registry.GetValue(regStartupKey, GetExecName(), strNoKey);
         }
         public void SetStartupPathName()
         {
-            String strPathName = GetFullPathName();
-
             // The value name is the executable's file name without extension, and its data is the
             // full path.
-            Registry.SetValue(regStartupKey, GetExecName(), strPathName);
+            Registry.SetValue(regStartupKey, GetExecName(), GetFullPathName());
         }
 
         public void RemoveStartupPathName()
         {
 
-            using (RegistryKey subkey = Registry.CurrentUser.OpenSubKey(regStartupKeyAt, true))
+            using (RegistryKey subkey = Registry.CurrentUser.OpenSubKey(regStartupSubKey, true))
             {
                 // Throws when the value does not exist, so call this only after it has been set.
                 subkey.DeleteValue(GetExecName());
@@ -54,13 +50,11 @@ namespace ElvaDex
 
         private String GetFullPathName()
         {
-            String path = Assembly.GetEntryAssembly().Location;
-            return path;
+            return Assembly.GetEntryAssembly().Location;
         }
         private String GetExecName()
         {
-            String path = Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location);
-            return path;
+            return Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location);
         }
 
     }
