@@ -48,7 +48,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   ( Bitmap 型のローカライズされたリソースを検索します。
+        ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
         internal static System.Drawing.Bitmap box_anime {
             get {
@@ -58,7 +58,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   ( Bitmap 型のローカライズされたリソースを検索します。
+        ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
         internal static System.Drawing.Bitmap box_city_pop {
             get {
@@ -68,7 +68,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   ( Bitmap 型のローカライズされたリソースを検索します。
+        ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
         internal static System.Drawing.Bitmap box_classical {
             get {
@@ -78,7 +78,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   ( Bitmap 型のローカライズされたリソースを検索します。
+        ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
         internal static System.Drawing.Bitmap box_jazz {
             get {
@@ -88,7 +88,7 @@ namespace ElvaDex.Properties {
         }
 
         /// <summary>
-        ///   ( Bitmap 型のローカライズされたリソースを検索します。
+        ///   型 System.Drawing.Bitmap のローカライズされたリソースを検索します。
         /// </summary>
         internal static System.Drawing.Bitmap box_jpop {
             get {
