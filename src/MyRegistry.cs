@@ -54,7 +54,7 @@ namespace ElvaDex
         }
         private String GetExecName()
         {
-            return Path.GetFileNameWithoutExtension(Assembly.GetEntryAssembly().Location);
+            return Path.GetFileNameWithoutExtension(GetFullPathName());
         }
 
     }
